@@ -11,7 +11,6 @@ using Android.Util;
 using System.Collections.Generic;
 using Android.Text;
 using torsaBex.Core.GalteVikBaseService;
-using torsaBex.Core.Helper;
 
 
 namespace torsaBex.Core

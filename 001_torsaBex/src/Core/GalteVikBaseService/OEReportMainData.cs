@@ -1733,4 +1733,12 @@ namespace torsaBex.Core.GalteVikBaseService {
             }
         }
     }
+
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GalteVik.Web")]
+    public partial class OEReportSampleData {
+    }
 }

@@ -802,6 +802,186 @@ namespace torsaBex.Core.GalteVikBaseService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GalteVik.Web")]
+    public class ReportItemData2 {
+        
+        private string findingsField;
+        
+        private string flaggingField;
+        
+        private string grafikTextField;
+        
+        private string itemReportTextField;
+        
+        private string probeField;
+        
+        private string refRangeField;
+        
+        private string remarkField;
+        
+        private string testLongField;
+        
+        private string unitField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Findings {
+            get {
+                return this.findingsField;
+            }
+            set {
+                this.findingsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Flagging {
+            get {
+                return this.flaggingField;
+            }
+            set {
+                this.flaggingField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string GrafikText {
+            get {
+                return this.grafikTextField;
+            }
+            set {
+                this.grafikTextField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ItemReportText {
+            get {
+                return this.itemReportTextField;
+            }
+            set {
+                this.itemReportTextField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Probe {
+            get {
+                return this.probeField;
+            }
+            set {
+                this.probeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RefRange {
+            get {
+                return this.refRangeField;
+            }
+            set {
+                this.refRangeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Remark {
+            get {
+                return this.remarkField;
+            }
+            set {
+                this.remarkField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string TestLong {
+            get {
+                return this.testLongField;
+            }
+            set {
+                this.testLongField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Unit {
+            get {
+                return this.unitField;
+            }
+            set {
+                this.unitField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GalteVik.Web")]
+    public class ReportItemList {
+        
+        private string codeField;
+        
+        private ReportItemData[] dataField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public ReportItemData[] Data {
+            get {
+                return this.dataField;
+            }
+            set {
+                this.dataField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GalteVik.Web")]
+    public class ReportItemList2 {
+        
+        private string codeField;
+        
+        private ReportItemData2[] dataField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public ReportItemData2[] Data {
+            get {
+                return this.dataField;
+            }
+            set {
+                this.dataField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GalteVik.Web")]
     public class PrintJobData {
         
         private System.DateTime chgDateField;
@@ -1334,5 +1514,13 @@ namespace torsaBex.Core.GalteVikBaseService {
                 this.dataField = value;
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GalteVik.Web")]
+    public class TestGroupData {
     }
 }
