@@ -16,6 +16,7 @@ namespace Device
 				Console.Error.WriteLine(Shell.Help);
 				return 2;
 			}
+			Console.OutputEncoding = Console.InputEncoding = new System.Text.UTF8Encoding(false);
 			var shell = Shell.Start(Assembly.LoadFrom(Path.GetFullPath(args[0])), args.Length > 1 ? args[1] : null);
 			Console.Write(shell.Screen());
 			string line;

@@ -235,8 +235,9 @@ namespace Device
 			if (list != null) {
 				int i = 0;
 				foreach (var row in list.Children) {
-					sb.AppendLine(indent + "  row " + i++ + ":");
-					foreach (var rv in Visible(row))
+					var shown = Visible(row).ToList();
+					sb.AppendLine(indent + "  row " + i++ + ":" + (shown.Count == 0 ? " (nothing shown)" : ""));
+					foreach (var rv in shown)
 						Describe(rv, indent + "    ", sb);
 				}
 			}
