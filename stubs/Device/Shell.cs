@@ -20,7 +20,7 @@ namespace Device
 {
 	public class Shell
 	{
-		public const string Help = "commands: type <id> <text> | type dialog <text> | click <id> | done <id> | row <n> [<id>] | press <button> | back | wait [seconds] | gcm <message> | refresh-token | remove-task | tap [notification] | link <url> | screen";
+		public const string Help = "commands: type <id> <text> | type dialog <text> | click <id> | done <id> | row <n> [<id>] | press <button> | back | wait [seconds] | gcm <message> | refresh-token | remove-task | tap [notification] | link <id> <url> | screen";
 		static readonly TimeSpan Timeout = TimeSpan.FromSeconds(60);
 		int opened;
 
@@ -236,7 +236,7 @@ namespace Device
 				int i = 0;
 				foreach (var row in list.Children) {
 					var shown = Visible(row).ToList();
-					sb.AppendLine(indent + "  row " + i++ + ":" + (shown.Count == 0 ? " (nothing shown)" : ""));
+					sb.AppendLine(indent + "  row " + i++ + ":" + (row.BackgroundColor != null ? " background " + row.BackgroundColor : "") + (shown.Count == 0 ? " (nothing shown)" : ""));
 					foreach (var rv in shown)
 						Describe(rv, indent + "    ", sb);
 				}

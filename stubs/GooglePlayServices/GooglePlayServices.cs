@@ -35,8 +35,13 @@ namespace Android.Gms.Iid
 	{
 		public static InstanceID GetInstance(Context context) { return new InstanceID(); }
 
-		/// <summary>Revokes the app's token.</summary>
-		public void DeleteInstanceID() { GooglePlayServices.PlayServices.Token = null; }
+		/// <summary>Revokes the app's token, and with it the token's topic subscriptions.</summary>
+		public void DeleteInstanceID()
+		{
+			GooglePlayServices.PlayServices.Token = null;
+			lock (GooglePlayServices.PlayServices.Topics)
+				GooglePlayServices.PlayServices.Topics.Clear();
+		}
 
 		/// <summary>The app's token; a new one after a delete or a refresh.</summary>
 		public string GetToken(string authorizedEntity, string scope, Bundle options)

@@ -1,0 +1,36 @@
+using Xunit;
+
+namespace torsaBex.Tests
+{
+	public class ContactsTests : Lab
+	{
+		[Fact]
+		public void ThePhoneListShowsTheContacts()
+		{
+			var list = SignIn("labor", "labor123").Run("click btnPhoneList");
+			Assert.Contains("=== torsaBex.Core.LaborPersonActivity", list);
+			Assert.Contains("listView ListView 4 rows", list);
+			Assert.Contains("  row 0:\n    Bereich TextView \"Laborleitung\"\n    Person TextView \"Thomas Weber\"\n    Phone TextView \"0711 4587-100\"\n    EMail TextView \"t.weber@labor-galtevik.example\"\n", list);
+			Assert.Contains("Bereich TextView \"Mikrobiologie\"", list);
+		}
+
+		[Fact]
+		public void CallOpensTheDialerUnlessThePhoneIsMissing()
+		{
+			var device = SignIn("labor", "labor123");
+			device.Run("click btnPhoneList");
+			Assert.Contains("opened: android.intent.action.DIAL tel:0711 4587-210", device.Run("row 1 PhoneCall"));
+			var nothing = device.Run("row 3 PhoneCall");
+			Assert.DoesNotContain("opened:", nothing);
+			Assert.DoesNotContain("dialog", nothing);
+		}
+
+		[Fact]
+		public void EmailOpensASendIntentWithTheAddress()
+		{
+			var device = SignIn("labor", "labor123");
+			device.Run("click btnPhoneList");
+			Assert.Contains("opened: android.intent.action.SEND type=message/rfc822 android.intent.extra.EMAIL=probeneingang@labor-galtevik.example", device.Run("row 3 EmailCall"));
+		}
+	}
+}
