@@ -3,11 +3,8 @@ using System;
 
 namespace Java.Lang
 {
-	public class Object : IDisposable
+	public class Object
 	{
-		public Object() { }
-		public Object(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) { }
-		public void Dispose() { }
 	}
 
 	public interface ICharSequence

@@ -39,7 +39,6 @@ namespace Android.App
 
 	public class Application : Context
 	{
-		public Application() { }
 		public Application(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) { }
 		public virtual void OnCreate() { }
 	}
@@ -212,8 +211,7 @@ namespace Android.App
 	[Flags]
 	public enum PendingIntentFlags
 	{
-		OneShot = 0x40000000,
-		UpdateCurrent = 0x8000000
+		OneShot = 0x40000000
 	}
 
 	public class PendingIntent : Java.Lang.Object

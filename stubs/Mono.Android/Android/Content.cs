@@ -65,8 +65,7 @@ namespace Android.Content
 	public enum ActivityFlags
 	{
 		NewTask = 0x10000000,
-		ClearTop = 0x4000000,
-		SingleTop = 0x20000000
+		ClearTop = 0x4000000
 	}
 
 	public class Intent : Java.Lang.Object
@@ -76,7 +75,6 @@ namespace Android.Content
 
 		readonly Dictionary<string, object> extras = new Dictionary<string, object>();
 
-		public Intent() { }
 		public Intent(string action) { Action = action; }
 		public Intent(string action, Android.Net.Uri uri) { Action = action; Data = uri; }
 		public Intent(Context packageContext, System.Type type) { Component = type; }

@@ -36,8 +36,7 @@ namespace Android.Graphics
 
 	public enum TypefaceStyle
 	{
-		Normal = 0,
-		Bold = 1
+		Normal = 0
 	}
 
 	public class Typeface : Java.Lang.Object

@@ -8,9 +8,7 @@ namespace Android.Runtime
 {
 	public enum JniHandleOwnership
 	{
-		DoNotTransfer = 0,
-		TransferLocalRef = 1,
-		TransferGlobalRef = 2
+		DoNotTransfer = 0
 	}
 
 	public static class ResourceIdManager
@@ -80,17 +78,14 @@ namespace Android.Media
 {
 	public enum RingtoneType
 	{
-		Ringtone = 1,
-		Notification = 2,
-		Alarm = 4,
-		All = 7
+		Alarm = 4
 	}
 
 	public static class RingtoneManager
 	{
 		public static Android.Net.Uri GetDefaultUri(RingtoneType type)
 		{
-			return Android.Net.Uri.Parse("content://settings/system/" + (type == RingtoneType.Alarm ? "alarm_alert" : type == RingtoneType.Notification ? "notification_sound" : "ringtone"));
+			return Android.Net.Uri.Parse("content://settings/system/alarm_alert");
 		}
 	}
 }

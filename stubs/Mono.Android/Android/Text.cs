@@ -15,7 +15,6 @@ namespace Android.Text
 	public enum InputTypes
 	{
 		ClassText = 1,
-		TextVariationPassword = 0x80,
 		TextFlagMultiLine = 0x20000
 	}
 
@@ -45,8 +44,7 @@ namespace Android.Webkit
 {
 	public enum ClientError
 	{
-		Unknown = -1,
-		HostLookup = -2
+		Unknown = -1
 	}
 
 	public class WebSettings : Java.Lang.Object

@@ -156,8 +156,7 @@ namespace Android.Views
 	[Flags]
 	public enum SoftInput
 	{
-		StateHidden = 2,
-		StateVisible = 4
+		StateHidden = 2
 	}
 
 	public class Window : Java.Lang.Object
@@ -174,27 +173,19 @@ namespace Android.Views.InputMethods
 {
 	public enum ImeAction
 	{
-		None = 1,
-		Go = 2,
-		Search = 3,
-		Send = 4,
-		Next = 5,
 		Done = 6
 	}
 
 	[Flags]
 	public enum ShowFlags
 	{
-		Implicit = 1,
 		Forced = 2
 	}
 
 	[Flags]
 	public enum HideSoftInputFlags
 	{
-		None = 0,
-		ImplicitOnly = 1,
-		NotAlways = 2
+		None = 0
 	}
 
 	public class InputMethodManager : Java.Lang.Object

@@ -44,7 +44,6 @@ namespace Android.Widget
 		{
 			public EditorActionEventArgs(ImeAction actionId) { ActionId = actionId; }
 			public ImeAction ActionId { get; private set; }
-			public bool Handled { get; set; }
 		}
 	}
 
@@ -147,14 +146,8 @@ namespace Android.Widget
 
 		public class ItemClickEventArgs : EventArgs
 		{
-			public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
-			{
-				Parent = parent; View = view; Position = position; Id = id;
-			}
-			public AdapterView Parent { get; private set; }
-			public View View { get; private set; }
+			public ItemClickEventArgs(int position) { Position = position; }
 			public int Position { get; private set; }
-			public long Id { get; private set; }
 		}
 	}
 
@@ -205,10 +198,8 @@ namespace Android.Widget
 		/// <summary>A tap on a row.</summary>
 		public void PerformItemClick(int position)
 		{
-			var row = Children.ElementAt(position);
-			var baseAdapter = adapter as BaseAdapter;
 			if (ItemClick != null)
-				ItemClick(this, new ItemClickEventArgs(this, row, position, baseAdapter == null ? position : baseAdapter.GetItemId(position)));
+				ItemClick(this, new ItemClickEventArgs(position));
 		}
 	}
 }

@@ -54,10 +54,8 @@ namespace AndroidDevice
 				Android.Runtime.ResourceIdManager.Reset();
 				Android.Runtime.ResourceIdManager.UpdateIdValues();
 				ResourceTable.Load(app);
-				var appType = AppTypes().FirstOrDefault(t => typeof(Application).IsAssignableFrom(t) && t.GetCustomAttributes(typeof(ApplicationAttribute), false).Any());
-				Application = appType != null
-					? (Application)Activator.CreateInstance(appType, IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
-					: new Application();
+				var appType = AppTypes().First(t => typeof(Application).IsAssignableFrom(t) && t.GetCustomAttributes(typeof(ApplicationAttribute), false).Any());
+				Application = (Application)Activator.CreateInstance(appType, IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				Application.OnCreate();
 				var type = activity == null
 					? app.GetTypes().First(t => typeof(Activity).IsAssignableFrom(t) && !t.IsAbstract)
@@ -98,18 +96,9 @@ namespace AndroidDevice
 				activity.Start();
 				activity.Resume();
 				activity.OnAttachedToWindow();
-				if (previous != null && Stack.Contains(previous)) {
+				if (previous != null && Stack.Contains(previous))
 					previous.Stop();
-					if (HasNoHistory(previous))
-						Finish(previous);
-				}
 			});
-		}
-
-		static bool HasNoHistory(Activity a)
-		{
-			var attribute = (ActivityAttribute)a.GetType().GetCustomAttributes(typeof(ActivityAttribute), false).FirstOrDefault();
-			return attribute != null && attribute.NoHistory;
 		}
 
 		public static void Finish(Activity activity)
