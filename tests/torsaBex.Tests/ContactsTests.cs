@@ -32,5 +32,15 @@ namespace torsaBex.Tests
 			device.Run("click btnPhoneList");
 			Assert.Contains("opened: android.intent.action.SEND type=message/rfc822 android.intent.extra.EMAIL=probeneingang@labor-galtevik.example", device.Run("row 3 EmailCall"));
 		}
+
+		[Fact]
+		public void RecordsWithoutSixOrSevenFieldsAreDropped()
+		{
+			// A ';' inside a field of a record with a seventh field makes eight fields.
+			Server.State.Data.Contacts[1].Department = "Klinische Chemie;Hämatologie";
+			var list = SignIn("labor", "labor123").Run("click btnPhoneList");
+			Assert.Contains("listView ListView 3 rows", list);
+			Assert.DoesNotContain("Miriam Schulz", list);
+		}
 	}
 }

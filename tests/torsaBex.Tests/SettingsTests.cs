@@ -125,5 +125,16 @@ namespace torsaBex.Tests
 
 			Assert.Contains("userName TextView \"Nina Neumann\"", SignIn("neu", "geheim1").Screen());
 		}
+
+		[Fact]
+		public void AnExpiredSessionClosesTheSettingsAndTheMenu()
+		{
+			var device = SignIn("labor", "labor123");
+			Server.State.SessionLength = TimeSpan.Zero;
+			var settings = device.Run("click btnSettings");
+			Assert.Contains("dialog \"Fehler\": Ihre Sitzung ist beendet oder abgelaufen.", settings);
+			Assert.Contains("togglePush ToggleButton off", settings);
+			Assert.Contains("=== torsaBex.Core.MainActivity", device.Run("press OK"));
+		}
 	}
 }

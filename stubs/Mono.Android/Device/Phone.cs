@@ -112,7 +112,11 @@ namespace AndroidDevice
 			if (front)
 				activity.Pause();
 			Stack.Remove(activity);
-			Dialogs.RemoveAll(d => d.Owner == activity);
+			// A dialog goes with its activity, as Android's window manager closes a leaked window.
+			foreach (var d in Dialogs.Where(d => d.Owner == activity).ToList()) {
+				Console.Error.WriteLine("E/WindowManager: " + activity.GetType().Name + " has leaked window of dialog \"" + d.Title + "\": " + d.Message);
+				Dialogs.Remove(d);
+			}
 			if (front && Front != null) {
 				Front.Start();
 				Front.Resume();
