@@ -48,7 +48,6 @@ namespace Android.App
 		View content;
 		readonly Window window = new Window();
 
-		public Intent Intent { get; set; }
 		public bool IsFinishing { get; internal set; }
 		public string Title { get; set; }
 		public Application Application { get { return Phone.Application; } }

@@ -64,7 +64,6 @@ namespace Android.Content
 	[Flags]
 	public enum ActivityFlags
 	{
-		NewTask = 0x10000000,
 		ClearTop = 0x4000000
 	}
 

@@ -88,7 +88,6 @@ namespace AndroidDevice
 				if (previous != null)
 					previous.Pause();
 				var activity = (Activity)Activator.CreateInstance(intent.Component);
-				activity.Intent = intent;
 				Stack.Add(activity);
 				activity.Create();
 				if (activity.IsFinishing)
@@ -178,13 +177,8 @@ namespace AndroidDevice
 			var notification = Notifications[id];
 			if (notification.AutoCancel)
 				Notifications.Remove(id);
-			if (notification.ContentIntent != null) {
-				var intent = notification.ContentIntent.Intent;
-				// Started from outside the app's task, as the notification shade does.
-				if (Front == null && intent.Component != null)
-					intent.AddFlags(ActivityFlags.NewTask);
-				StartActivity(intent);
-			}
+			if (notification.ContentIntent != null)
+				StartActivity(notification.ContentIntent.Intent);
 		}
 
 		/// <summary>Broadcasts: the launcher takes the badge count it is sent for this app.</summary>
