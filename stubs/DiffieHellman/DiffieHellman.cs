@@ -3,6 +3,7 @@
 // The request is "prime:generator:public" and the response "public", each part Base64, so neither
 // string holds a '|'.
 using System;
+using System.Globalization;
 using System.Numerics;
 using System.Security.Cryptography;
 
@@ -11,6 +12,18 @@ namespace DiffieHellman
     public class DiffieHellman
     {
         static readonly RandomNumberGenerator random = RandomNumberGenerator.Create();
+
+        // The 2048-bit MODP group of RFC 3526 (group 14): a safe prime, generator 2. A request of that
+        // size uses it, as generating a prime of that size takes seconds.
+        static readonly BigInteger modp2048 = BigInteger.Parse("00"
+            + "FFFFFFFFFFFFFFFFC90FDAA22168C234C4C6628B80DC1CD129024E088A67CC74"
+            + "020BBEA63B139B22514A08798E3404DDEF9519B3CD3A431B302B0A6DF25F1437"
+            + "4FE1356D6D51C245E485B576625E7EC6F44C42E9A637ED6B0BFF5CB6F406B7ED"
+            + "EE386BFB5A899FA5AE9F24117C4B1FE649286651ECE45B3DC2007CB8A163BF05"
+            + "98DA48361C55D39A69163FA8FD24CF5F83655D23DCA3AD961C62F356208552BB"
+            + "9ED529077096966D670C354E4ABC9804F1746C08CA18217C32905E462E36CE3B"
+            + "E39E772C180E86039B2783A2EC07A28FB5C55DF06F4C52C9DE2BCBF695581718"
+            + "3995497CEA956AE515D2261898FA051015728E5A8AACAA68FFFFFFFFFFFFFFFF", NumberStyles.HexNumber);
 
         readonly int bits;
         BigInteger prime;
@@ -28,7 +41,7 @@ namespace DiffieHellman
         /// <summary>Client side: picks prime, generator and secret; ToString() is then the request.</summary>
         public DiffieHellman GenerateRequest()
         {
-            prime = RandomPrime(bits);
+            prime = bits == 2048 ? modp2048 : RandomPrime(bits);
             BigInteger generator = 2;
             secret = RandomBetween(2, prime - 2);
             text = string.Join(":", Encode(prime), Encode(generator), Encode(BigInteger.ModPow(generator, secret, prime)));

@@ -86,7 +86,7 @@ namespace LabService
                 DiffieHellman.DiffieHellman dh;
                 try
                 {
-                    dh = new DiffieHellman.DiffieHellman(256).GenerateResponse(request);
+                    dh = new DiffieHellman.DiffieHellman(2048).GenerateResponse(request);
                 }
                 catch (Exception)
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace torsaBex.Tests
@@ -56,6 +57,10 @@ namespace torsaBex.Tests
 			Assert.Contains("listView ListView 0 rows", device.Run("done editSearch"));
 			device.Run("type editSearch zucker");
 			Assert.Contains("listView ListView 6 rows", device.Run("done editSearch"));
+			// An entry without a medical group opens a header of its own.
+			Server.State.Data.AnalysisRegister.First(a => a.MedicalGroup == "Urindiagnostik").MedicalGroup = null;
+			device.Run("type editSearch gluc");
+			Assert.Contains("listView ListView 5 rows", device.Run("done editSearch"));
 		}
 
 		[Fact]

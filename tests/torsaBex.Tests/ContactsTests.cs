@@ -1,3 +1,6 @@
+using System.Reflection;
+using torsaBex.Core;
+using torsaBex.Core.GalteVikBaseService;
 using Xunit;
 
 namespace torsaBex.Tests
@@ -12,6 +15,19 @@ namespace torsaBex.Tests
 			Assert.Contains("listView ListView 4 rows", list);
 			Assert.Contains("  row 0:\n    Bereich TextView \"Laborleitung\"\n    Person TextView \"Thomas Weber\"\n    Phone TextView \"0711 4587-100\"\n    EMail TextView \"t.weber@labor-galtevik.example\"\n", list);
 			Assert.Contains("Bereich TextView \"Mikrobiologie\"", list);
+		}
+
+		[Fact]
+		public void RecordsSeparatedByBarsAreAllListed()
+		{
+			var device = SignIn("labor", "labor123");
+			device.Run("click btnPhoneList");
+			var reply = new ComRFLCompletedEventArgs(new object[] { "E000|Laborleitung;Weber;Thomas;Leitung;0711 1;a@x|Empfang;Berger;Anna;Empfang;0711 2;b@x" }, null, false, null);
+			var handler = typeof(LaborPersonActivity).GetMethod("HandleProxyComRFLCompleted", BindingFlags.NonPublic | BindingFlags.Instance);
+			AndroidDevice.Looper.Send(() => handler.Invoke(AndroidDevice.Phone.Front, new object[] { null, reply }));
+			var list = device.Run("screen");
+			Assert.Contains("listView ListView 2 rows", list);
+			Assert.Contains("Person TextView \"Anna Berger\"", list);
 		}
 
 		[Fact]

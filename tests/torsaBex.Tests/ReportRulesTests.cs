@@ -36,7 +36,8 @@ namespace torsaBex.Tests
 		[InlineData(">10", "30", 150)]
 		[InlineData("<5", "2.5", 105)]
 		[InlineData("<5", "<5", 207)]
-		public void TheMarkerSitsWhereTheValueFallsAgainstTheRange(string range, string value, int x)
+		[InlineData("30-60", "folgt", null)]
+		public void TheMarkerSitsWhereTheValueFallsAgainstTheRange(string range, string value, int? x)
 		{
 			var culture = Thread.CurrentThread.CurrentCulture;
 			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
@@ -45,7 +46,9 @@ namespace torsaBex.Tests
 				Assert.True(view.InitRefRangeItem(range, value));
 				var drawn = new List<string>();
 				view.Draw(new Android.Graphics.Canvas(300, 40, drawn));
-				Assert.Equal("text \"|\" at " + x + ",43 (Red, size 30)", drawn.Single(d => d.StartsWith("text \"|\"")));
+				var marker = x == null ? new string[0] : new[] { "text \"|\" at " + x + ",43 (Red, size 30)" };
+				Assert.Equal(marker, drawn.Where(d => d.StartsWith("text \"|\"")));
+				Assert.Contains("text \"" + range + "\" at 150,20 centred (Black, size 25)", drawn);
 			} finally {
 				Thread.CurrentThread.CurrentCulture = culture;
 			}
@@ -59,6 +62,9 @@ namespace torsaBex.Tests
 			var items = probes.Split(',').Select(p => new ReportItemData2 { Probe = p, TestLong = "T", Findings = "1", Flagging = "" }).ToList();
 			var adapter = new ReportItemListAdapter(items, "A");
 			Assert.Equal(types, string.Join(",", Enumerable.Range(0, adapter.Count).Select(adapter.GetItemViewType)));
+			// Fast scroll jumps from each section to a header of its sample.
+			var sections = adapter.GetSections();
+			Assert.All(Enumerable.Range(0, sections.Length), s => Assert.Equal(sections[s].ToString(), adapter.GetItem(adapter.GetPositionForSection(s)).ToString()));
 		}
 
 		[Theory]
@@ -79,6 +85,8 @@ namespace torsaBex.Tests
 		[InlineData("CTE;|50|60;", "M0,1040 L4,220 L8,260", null)]
 		[InlineData("CTE;10|20|223|25|40;", "M0,60 L4,100 L8,100 L12,120 L16,180", null)]
 		[InlineData("CTE;10|223|20;", "M0,60 L4,912 L8,100", null)]
+		[InlineData("CTE;10|20||30;", "M0,60 L4,100 L8,1040 L12,140", null)]
+		[InlineData("CTE;10|20|223;", "M0,60 L4,100 L8,912", null)]
 		[InlineData("XEL;10,50|20,60|,|30,70;", "M40,220 L80,260", null)]
 		[InlineData("CTE;50|55|60;10,30|,", "M0,220 L4,240 L8,260", "M40,140 L40,-60")]
 		public void TheGraphicDrawsTheSeriesAndItsMarkers(string grafik, string series, string marker)

@@ -48,13 +48,14 @@ namespace torsaBex.Tests
 		}
 
 		[Fact]
-		public void WithoutPlayServicesRegisterOnClearsPush()
+		public void WithoutPlayServicesRegisterGoesBackOff()
 		{
 			Environment.SetEnvironmentVariable("GOOGLE_PLAY_SERVICES", "missing");
 			var device = SignIn("labor", "labor123");
 			device.Run("click btnSettings");
 			var screen = device.Run("click togglePushRegister");
-			Assert.Contains("togglePush ToggleButton off", screen);
+			Assert.Contains("togglePushRegister ToggleButton off", screen);
+			Assert.Contains("togglePush ToggleButton on", screen);
 			Assert.DoesNotContain("play services:", screen);
 			Assert.Empty(User("labor").Devices);
 		}

@@ -13,6 +13,9 @@ namespace torsaBex.Tests
 			Assert.Contains("lastLogin TextView \"02.05.2024 07:45\"", menu);
 			Assert.Contains("btnReports ImageButton", menu);
 			Assert.Contains("lblReports TextView \"Befunde\"", menu);
+			// The key exchange ran in a group of at least 2048 bits.
+			var prime = ((torsaBex.Core.MainApp)AndroidDevice.Phone.Application).DH.ToString().Split(':')[0];
+			Assert.True(System.Convert.FromBase64String(prime).Length >= 256);
 		}
 
 		[Fact]

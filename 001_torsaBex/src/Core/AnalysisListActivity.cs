@@ -190,11 +190,11 @@ namespace torsaBex.Core
 					// MedicalGroup values. Grouping only follows consecutive changes, so input
 					// must arrive ordered by group, or a group gets a second header.
 					foreach (var item in this.itemsSource) {
-						if (!last.Equals (item.MedicalGroup)) {
+						if (!string.Equals (last, item.MedicalGroup)) {
 							last = item.MedicalGroup;
 							this.items.Add (new GroupHeaderItem (item));
 							this.sections.Add (item.MedicalGroup);
-							alphaIndexer [index] = item.MedicalGroup;
+							alphaIndexer [this.items.Count - 1] = item.MedicalGroup;
 							items.Add (new Item (item));
 
 							index++;

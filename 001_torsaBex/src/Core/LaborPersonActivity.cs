@@ -88,9 +88,9 @@ namespace torsaBex.Core
                 } else {
 
                     // create contact list
-                    string[] _det = _ret[1].Replace("\r\n","|").Split ('|');
+                    string[] _det = string.Join ("|", _ret, 1, _ret.Length - 1).Replace("\r\n","|").Split ('|');
 
-                    // The list is rebuilt on each response. Records in the second field may be
+                    // The list is rebuilt on each response. Records after the status field may be
                     // separated by CRLF or '|'; both become '|' before splitting.
                     _laborPerson = new List<LaborPerson> ();
 

@@ -61,14 +61,13 @@ namespace torsaBex.Core
                         // A header opens only when Probe differs from the previous item's, so the
                         // source must already be ordered by sample or a sample is split under
                         // repeated headers.
-                        if (!lastSectionValue.Equals(item.Probe))
+                        if (!string.Equals(lastSectionValue, item.Probe))
                         {
                             lastSectionValue = item.Probe;
                             items.Add(new GroupHeaderItem(item));
                             sections.Add(item.Probe);
-                            // Keyed by the running section number, not by the header's list
-                            // position.
-                            alphaIndexer[ii] = item.Probe;
+                            // Keyed by the header's list position, which fast scroll jumps to.
+                            alphaIndexer[items.Count - 1] = item.Probe;
 
                             items.Add(new ReportItem(item));
                             ii++;
@@ -319,8 +318,9 @@ namespace torsaBex.Core
                     else
                         v3 = v0;
                     // For 1 < i < 300, a single 223 whose two neighbours are both below 30 takes
-                    // the previous value. This flattens one-sample spikes.
-                    if ((i > 1) && (i < 300) && (Convert.ToInt32(ssss[i - 1]) < 30) && (Convert.ToInt32(ssss[i]) == 223) && (Convert.ToInt32(ssss[i + 1]) < 30))
+                    // the previous value. This flattens one-sample spikes; an empty or missing
+                    // neighbour is no such value.
+                    if ((i > 1) && (i < 300) && (i + 1 < ssss.Length) && (ssss[i - 1] != "") && (ssss[i + 1] != "") && (Convert.ToInt32(ssss[i - 1]) < 30) && (Convert.ToInt32(v3) == 223) && (Convert.ToInt32(ssss[i + 1]) < 30))
                         v3 = ssss[i - 1];
                     // From index 300 on, every 223 is drawn at 255 instead.
                     if ((i > 299) && (v0 == "223"))
@@ -446,6 +446,8 @@ namespace torsaBex.Core
         private string strValue = null;
         private double nLow = 0.0;
         private double nHigh = 0.0;
+        // Values and ranges are parsed after '.' becomes ',', so ',' is always the decimal mark.
+        private static readonly System.Globalization.CultureInfo commaDecimals = System.Globalization.CultureInfo.GetCultureInfo("de-DE");
 
 
         public RefRangeView(Context context) : base(context)
@@ -497,20 +499,23 @@ namespace torsaBex.Core
                     else if (strValue.Contains(">"))
                         dAdd = 0.00001;
 
-                    strValue = strValue.Replace(".", ",");
-                    strValue = strValue.Replace("<", "");
-                    strValue = strValue.Replace(">", "");
-                    strValue = strValue.Replace("1:", "");
-                    strValue = strValue.Trim();
+                    // A local copy, so that the next draw still sees the comparison sign.
+                    string value = strValue.Replace(".", ",");
+                    value = value.Replace("<", "");
+                    value = value.Replace(">", "");
+                    value = value.Replace("1:", "");
+                    value = value.Trim();
 
+                    // A finding that is no number gets the bar without a marker.
+                    bool hasValue = true;
                     try
                     {
-                        dValue = Convert.ToDouble(strValue) + dAdd;
+                        dValue = Convert.ToDouble(value, commaDecimals) + dAdd;
 
                     }
                     catch (Exception)
                     {
-                        dValue = 0.0;
+                        hasValue = false;
                     }
 
 
@@ -605,7 +610,8 @@ namespace torsaBex.Core
                     paint2.TextSize = (canvas.Height / 2) + 10;
                     paint2.AntiAlias = true;
                     paint2.SetTypeface(Android.Graphics.Typeface.DefaultBold);
-                    canvas.DrawText("|", percentPosition, (bounds.Bottom + 3), paint2);
+                    if (hasValue)
+                        canvas.DrawText("|", percentPosition, (bounds.Bottom + 3), paint2);
                     Android.Graphics.Paint paintRefText = new Android.Graphics.Paint();
                     paintRefText.Color = Android.Graphics.Color.Black;
                     paintRefText.TextSize = (canvas.Height / 2) + 5;
@@ -650,7 +656,7 @@ namespace torsaBex.Core
                 // are treated the same.
                 var strRange2 = strRange1.Replace("=<", "<");
                 var strRange3 = strRange2.Replace(">=", ">");
-                // Comma decimals, matching the value parsing in OnDraw.
+                // Comma decimals, matching the value parsing in OnDraw, whatever the device's language.
                 var strRange4 = strRange3.Replace(".", ",");
                 var strRange5 = strRange4.Replace("grenzwtg", "");
                 var strRange6 = strRange5.Trim();
@@ -660,13 +666,13 @@ namespace torsaBex.Core
                 {
                     strRange6 = strRange6.Replace(">", "");
                     strRange6 = strRange6.Trim();
-                    nLow = Convert.ToDouble(strRange6);
+                    nLow = Convert.ToDouble(strRange6, commaDecimals);
                 }
                 else if (strRange6[0] == '<')
                 {
                     strRange6 = strRange6.Replace("<", "");
                     strRange6 = strRange6.Trim();
-                    nHigh = Convert.ToDouble(strRange6);
+                    nHigh = Convert.ToDouble(strRange6, commaDecimals);
                 }
                 else
                 {
@@ -675,8 +681,8 @@ namespace torsaBex.Core
                     int pos = strRange6.IndexOf('-');
                     if (pos != -1)
                     {
-                        nLow = Convert.ToDouble(strRange6.Substring(0, pos));
-                        nHigh = Convert.ToDouble(strRange6.Substring(pos + 1));
+                        nLow = Convert.ToDouble(strRange6.Substring(0, pos), commaDecimals);
+                        nHigh = Convert.ToDouble(strRange6.Substring(pos + 1), commaDecimals);
                     }
                 }
 

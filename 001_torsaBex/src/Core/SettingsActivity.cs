@@ -122,9 +122,8 @@ namespace torsaBex.Core {
             if (PushRegister.Checked) {
                 // check play services support on the device
                 if (!theApp.IsPlayServicesAvailable ()) {
-                    // This clears the general push toggle, not the register toggle the user
-                    // tapped.
-                    Push.Checked = false;
+                    // Without them nothing is registered, so the register toggle goes back off.
+                    PushRegister.Checked = false;
                     return;
                 }
                 // iniciar

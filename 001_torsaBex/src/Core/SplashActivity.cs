@@ -29,7 +29,7 @@ namespace torsaBex.Core
 
 			// The key exchange request is prepared here so it is ready before the main screen
 			// opens.
-			DH = new DiffieHellman.DiffieHellman(256).GenerateRequest();
+			DH = new DiffieHellman.DiffieHellman(2048).GenerateRequest();
 		}
 		public override void OnAttachedToWindow() {
 			base.OnAttachedToWindow();
