@@ -13,8 +13,8 @@ namespace DiffieHellman
     {
         static readonly RandomNumberGenerator random = RandomNumberGenerator.Create();
 
-        // The 2048-bit MODP group of RFC 3526 (group 14): a safe prime, generator 2. A request of that
-        // size uses it, as generating a prime of that size takes seconds.
+        // The 2048-bit MODP group of RFC 3526 (group 14): a safe prime, generator 2, the only size
+        // the app asks for (generating a prime of that size takes seconds).
         static readonly BigInteger modp2048 = BigInteger.Parse("00"
             + "FFFFFFFFFFFFFFFFC90FDAA22168C234C4C6628B80DC1CD129024E088A67CC74"
             + "020BBEA63B139B22514A08798E3404DDEF9519B3CD3A431B302B0A6DF25F1437"
@@ -38,10 +38,12 @@ namespace DiffieHellman
         /// <summary>The shared secret, set by HandleResponse or GenerateResponse.</summary>
         public byte[] Key { get; private set; }
 
-        /// <summary>Client side: picks prime, generator and secret; ToString() is then the request.</summary>
+        /// <summary>Client side: takes the group and picks the secret; ToString() is then the request.</summary>
         public DiffieHellman GenerateRequest()
         {
-            prime = bits == 2048 ? modp2048 : RandomPrime(bits);
+            if (bits != 2048)
+                throw new NotSupportedException("This replacement has the 2048-bit group only.");
+            prime = modp2048;
             BigInteger generator = 2;
             secret = RandomBetween(2, prime - 2);
             text = string.Join(":", Encode(prime), Encode(generator), Encode(BigInteger.ModPow(generator, secret, prime)));
@@ -94,48 +96,6 @@ namespace DiffieHellman
         static BigInteger RandomBetween(BigInteger low, BigInteger high)
         {
             return low + RandomBits((int)Math.Ceiling(BigInteger.Log(high, 2)) + 8) % (high - low + 1);
-        }
-
-        static BigInteger RandomPrime(int bits)
-        {
-            BigInteger top = BigInteger.One << (bits - 1);
-            while (true)
-            {
-                BigInteger candidate = (RandomBits(bits) % top) | top | BigInteger.One;
-                if (IsProbablePrime(candidate, 40))
-                    return candidate;
-            }
-        }
-
-        // Miller-Rabin with random bases.
-        static bool IsProbablePrime(BigInteger n, int rounds)
-        {
-            foreach (int small in new[] { 3, 5, 7, 11, 13, 17, 19, 23, 29, 31, 37 })
-                if (n % small == 0)
-                    return n == small;
-            BigInteger d = n - 1;
-            int r = 0;
-            while (d.IsEven)
-            {
-                d >>= 1;
-                r++;
-            }
-            for (int i = 0; i < rounds; i++)
-            {
-                BigInteger x = BigInteger.ModPow(RandomBetween(2, n - 2), d, n);
-                if (x.IsOne || x == n - 1)
-                    continue;
-                bool composite = true;
-                for (int j = 1; j < r && composite; j++)
-                {
-                    x = BigInteger.ModPow(x, 2, n);
-                    if (x == n - 1)
-                        composite = false;
-                }
-                if (composite)
-                    return false;
-            }
-            return true;
         }
     }
 }

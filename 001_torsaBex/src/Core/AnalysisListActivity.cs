@@ -180,8 +180,6 @@ namespace torsaBex.Core
 				if (this.itemsSource != value && value != null) {
 					this.itemsSource = value;
 
-					int index = 0;
-
 					this.items.Clear ();
 
 					var last = "";
@@ -196,8 +194,6 @@ namespace torsaBex.Core
 							this.sections.Add (item.MedicalGroup);
 							alphaIndexer [this.items.Count - 1] = item.MedicalGroup;
 							items.Add (new Item (item));
-
-							index++;
 						} else {
 							items.Add (new Item (item));
 						}

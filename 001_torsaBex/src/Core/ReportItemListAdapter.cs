@@ -53,7 +53,6 @@ namespace torsaBex.Core
                 if (value != null)
                 {
                     itemsSource = value;
-                    int ii = 0;
                     items.Clear();
                     string lastSectionValue = "";
                     foreach (var item in itemsSource)
@@ -70,7 +69,6 @@ namespace torsaBex.Core
                             alphaIndexer[items.Count - 1] = item.Probe;
 
                             items.Add(new ReportItem(item));
-                            ii++;
                         }
                         else
                             items.Add(new ReportItem(item));
