@@ -132,7 +132,7 @@ namespace torsaBex.Core
 
 				// StartActivity passes only the activity type, so the selected row travels to
 				// AnalysisActivity through the application object.
-				theApp.AnalysisRegisterData=adapter.GettemData (e.Position);
+				theApp.AnalysisRegisterData=adapter.GetItemData (e.Position);
 				StartActivity (typeof (AnalysisActivity));
 			}	
 		}
@@ -230,7 +230,7 @@ namespace torsaBex.Core
 		/// </summary>
 		/// <returns>The item data.</returns>
 		/// <param name="position">Position.</param>
-		public GalteVikBaseService.AnalysisRegisterData GettemData (int position)
+		public GalteVikBaseService.AnalysisRegisterData GetItemData (int position)
 		{
 			GalteVikBaseService.AnalysisRegisterData data = null;
 

@@ -88,12 +88,12 @@ namespace torsaBex.Core
 			((MainApp)this.Application).PushToken = token;
 			((MainApp)this.Application).PushGuid = System.Guid.NewGuid().ToString().Replace("-", "");
 
-			GalteVikBaseService.GalteVikBaseService dNProxy = new GalteVikBaseService.GalteVikBaseService();
+			GalteVikBaseService.GalteVikBaseService proxy = new GalteVikBaseService.GalteVikBaseService();
 
-			dNProxy.ComRUDCompleted += new GalteVikBaseService.ComRUDCompletedEventHandler(HandleProxyRUDCompleted);
+			proxy.ComRUDCompleted += new GalteVikBaseService.ComRUDCompletedEventHandler(HandleProxyRUDCompleted);
 			// Fire and forget: the completion handler is empty, so backend errors are not
 			// surfaced.
-			dNProxy.ComRUDAsync(((MainApp)this.Application).UserModel.Ticket,
+			proxy.ComRUDAsync(((MainApp)this.Application).UserModel.Ticket,
 								Cryptographer.Encrypt("AND", ((MainApp)this.Application).UserModel.Certificate, ((MainApp)this.Application).UserModel.SubCertificate),
 								Cryptographer.Encrypt(pushGuid, ((MainApp)this.Application).UserModel.Certificate, ((MainApp)this.Application).UserModel.SubCertificate),
 								Cryptographer.Encrypt(((MainApp)this.Application).PushGuid, ((MainApp)this.Application).UserModel.Certificate, ((MainApp)this.Application).UserModel.SubCertificate));

@@ -108,19 +108,19 @@ namespace torsaBex.Core
 
 			linlaHeaderProgress.Visibility = ViewStates.Visible;
 
-			GalteVikBaseService.GalteVikBaseService dNProxy = new GalteVikBaseService.GalteVikBaseService();
+			GalteVikBaseService.GalteVikBaseService proxy = new GalteVikBaseService.GalteVikBaseService();
 
 			// Order type "B" loads sample-level data through ComRSR; any other type loads report
 			// items through ComRIR2.
 			if (theApp.ReportMainData.OrderType.Equals("B"))
 			{
-				dNProxy.ComRSRCompleted += new GalteVikBaseService.ComRSRCompletedEventHandler(HandleProxyComRSRCompleted);
-				dNProxy.ComRSRAsync(UserModel.Ticket, theApp.ReportMainData.ID, true);
+				proxy.ComRSRCompleted += new GalteVikBaseService.ComRSRCompletedEventHandler(HandleProxyComRSRCompleted);
+				proxy.ComRSRAsync(UserModel.Ticket, theApp.ReportMainData.ID, true);
 			}
 			else
 			{
-				dNProxy.ComRIR2Completed += new GalteVikBaseService.ComRIR2CompletedEventHandler(HandleProxyComRIR2Completed);
-				dNProxy.ComRIR2Async(UserModel.Ticket, theApp.ReportMainData.ID, true);
+				proxy.ComRIR2Completed += new GalteVikBaseService.ComRIR2CompletedEventHandler(HandleProxyComRIR2Completed);
+				proxy.ComRIR2Async(UserModel.Ticket, theApp.ReportMainData.ID, true);
 			}
 		}
 
@@ -178,12 +178,12 @@ namespace torsaBex.Core
 
 		void HandleEmailButtonClicked(object sender, EventArgs e)
 		{
-			GalteVikBaseService.GalteVikBaseService dNProxy = new GalteVikBaseService.GalteVikBaseService();
-			dNProxy.ComURCSCompleted += new GalteVikBaseService.ComURCSCompletedEventHandler(HandleProxyComURCSCompleted);
+			GalteVikBaseService.GalteVikBaseService proxy = new GalteVikBaseService.GalteVikBaseService();
+			proxy.ComURCSCompleted += new GalteVikBaseService.ComURCSCompletedEventHandler(HandleProxyComURCSCompleted);
 
 			// Seven pipe-separated fields: report ID, "M", the user's e-mail, and four empty ones.
 			var reportUrl = Convert.ToString(theApp.ReportMainData.ID) + "|M|" + UserModel.Email + "|||||";
-			dNProxy.ComURCSAsync(UserModel.Ticket, Cryptographer.Encrypt(reportUrl, UserModel.Certificate, UserModel.SubCertificate));
+			proxy.ComURCSAsync(UserModel.Ticket, Cryptographer.Encrypt(reportUrl, UserModel.Certificate, UserModel.SubCertificate));
 		}
 
 		void HandleProxyComURCSCompleted(object sender, GalteVikBaseService.ComURCSCompletedEventArgs e)
@@ -221,7 +221,7 @@ namespace torsaBex.Core
 			alert.SetTitle("Bitte geben Sie die Nachforderung ein:");
 			alert.SetView(userInput);
 
-			alert.SetPositiveButton("Ok", (see, ess) =>
+			alert.SetPositiveButton("Ok", (s, args) =>
 			{
 				HideKeyboard(userInput);
 
@@ -233,7 +233,7 @@ namespace torsaBex.Core
 
 			});
 
-			alert.SetNegativeButton("Abbrechen", (afk, kfa) =>
+			alert.SetNegativeButton("Abbrechen", (s, args) =>
 			{
 				HideKeyboard(userInput);
 			});
@@ -272,10 +272,10 @@ namespace torsaBex.Core
 			);
 	
 
-			GalteVikBaseService.GalteVikBaseService dNProxy = new GalteVikBaseService.GalteVikBaseService();
+			GalteVikBaseService.GalteVikBaseService proxy = new GalteVikBaseService.GalteVikBaseService();
 
-			dNProxy.ComPEMSGSCompleted += new GalteVikBaseService.ComPEMSGSCompletedEventHandler(proxyComPEMSGSCompleted);
-			dNProxy.ComPEMSGSAsync(theApp.UserModel.Ticket, Cryptographer.Encrypt(reportUrl, theApp.UserModel.Certificate, theApp.UserModel.SubCertificate));
+			proxy.ComPEMSGSCompleted += new GalteVikBaseService.ComPEMSGSCompletedEventHandler(proxyComPEMSGSCompleted);
+			proxy.ComPEMSGSAsync(theApp.UserModel.Ticket, Cryptographer.Encrypt(reportUrl, theApp.UserModel.Certificate, theApp.UserModel.SubCertificate));
 
 		}
 

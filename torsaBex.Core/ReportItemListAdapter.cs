@@ -152,7 +152,7 @@ namespace torsaBex.Core
             {
                 var view = inflater.Inflate(Resource.Layout.ReportItemElement, null);
                 var itemReportData = reportItem.ReportItemData;
-                var testnameVW = view.FindViewById<TextView>(Resource.Id.Testname);
+                var testnameView = view.FindViewById<TextView>(Resource.Id.Testname);
                 var findingsView = view.FindViewById<TextView>(Resource.Id.Findings);
                 var imageUp = view.FindViewById<ImageView>(Resource.Id.imageUp);
                 var imageDown = view.FindViewById<ImageView>(Resource.Id.imageDown);
@@ -165,7 +165,7 @@ namespace torsaBex.Core
                 var range = view.FindViewById<RefRangeView>(Resource.Id.view1);
                 ImageView imGrafik = view.FindViewById<ImageView>(Resource.Id.grafik);
 
-                testnameVW.Text = itemReportData.TestLong;
+                testnameView.Text = itemReportData.TestLong;
                 findingsView.Text = itemReportData.Findings;
                 unitView.Text = itemReportData.Unit;
                 // Flagging must not be null. '+' is tested first, so a flag holding both signs
@@ -278,9 +278,9 @@ namespace torsaBex.Core
             {
                 // header item
                 var view = inflater.Inflate(Resource.Layout.SampleElement, null);
-                var item2 = item as GroupHeaderItem;
-                var publisherName = view.FindViewById<TextView>(Resource.Id.Sample);
-                publisherName.Text = item2.Group.Probe;
+                var headerItem = item as GroupHeaderItem;
+                var sampleView = view.FindViewById<TextView>(Resource.Id.Sample);
+                sampleView.Text = headerItem.Group.Probe;
 
                 view.SetBackgroundColor(Android.Graphics.Color.AliceBlue);
 
@@ -301,13 +301,13 @@ namespace torsaBex.Core
             c = new Canvas(mBitmap);
             Android.Graphics.Rect bounds = c.ClipBounds;
             string[] plots = grafik.Split(';');
-            String[] ssss = plots[1].Split('|');
+            String[] values = plots[1].Split('|');
             int i = 0;
             // Unfilled slots stay null and are skipped when the path is built.
-            Point[] points = new Point[ssss.Length];
+            Point[] points = new Point[values.Length];
             if (plots[0].StartsWith("CTE"))
             {
-                foreach (var v0 in ssss)
+                foreach (var v0 in values)
                 {
                     string v3;
                     // In a CTE series an empty entry is drawn at 255.
@@ -318,8 +318,8 @@ namespace torsaBex.Core
                     // For 1 < i < 300, a single 223 whose two neighbours are both below 30 takes
                     // the previous value. This flattens one-sample spikes; an empty or missing
                     // neighbour is no such value.
-                    if ((i > 1) && (i < 300) && (i + 1 < ssss.Length) && (ssss[i - 1] != "") && (ssss[i + 1] != "") && (Convert.ToInt32(ssss[i - 1]) < 30) && (Convert.ToInt32(v3) == 223) && (Convert.ToInt32(ssss[i + 1]) < 30))
-                        v3 = ssss[i - 1];
+                    if ((i > 1) && (i < 300) && (i + 1 < values.Length) && (values[i - 1] != "") && (values[i + 1] != "") && (Convert.ToInt32(values[i - 1]) < 30) && (Convert.ToInt32(v3) == 223) && (Convert.ToInt32(values[i + 1]) < 30))
+                        v3 = values[i - 1];
                     // From index 300 on, every 223 is drawn at 255 instead.
                     if ((i > 299) && (v0 == "223"))
                         v3 = "255";
@@ -333,7 +333,7 @@ namespace torsaBex.Core
             else if (plots[0].StartsWith("XEL"))
             {
                 var ii = 0;
-                foreach (var s0 in ssss)
+                foreach (var s0 in values)
                 {
                     int y;
                     int x;
@@ -372,8 +372,8 @@ namespace torsaBex.Core
             paintHolder.StrokeCap =  Paint.Cap.Round;
             paintHolder.SetStyle(Paint.Style.Stroke);
             paintHolder.SetTypeface(Android.Graphics.Typeface.DefaultBold);
-            var ssssheader = plots[2].Split('|');
-            foreach (var p0 in ssssheader)
+            var markers = plots[2].Split('|');
+            foreach (var p0 in markers)
             {
                 var dp1 = p0.Split(',');
                 if (dp1[0] == "" || dp1[1] == "")

@@ -82,8 +82,8 @@ namespace Security
         public static string Hash(string Input)
         {
             var bytes = new UnicodeEncoding().GetBytes(Input);
-            var hashstring = new SHA256Managed();
-            var hash = hashstring.ComputeHash(bytes);
+            var sha256 = new SHA256Managed();
+            var hash = sha256.ComputeHash(bytes);
             string hashString = null;
             hashString = Convert.ToBase64String(hash);
             return hashString;
