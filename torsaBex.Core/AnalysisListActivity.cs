@@ -356,7 +356,7 @@ namespace torsaBex.Core
 				var view = inflater.Inflate (Resource.Layout.AnalysisGroupElement, null);
 				var groupItem = item as GroupHeaderItem;
 				// Get our Info
-				view.FindViewById<TextView> (Resource.Id.Group).Text =  groupItem.Group.MedicalGroup;;
+				view.FindViewById<TextView> (Resource.Id.Group).Text =  groupItem.Group.MedicalGroup;
 				view.SetBackgroundColor (Android.Graphics.Color.AliceBlue);
 			
 				return view;

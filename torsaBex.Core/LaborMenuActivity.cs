@@ -148,7 +148,7 @@ namespace torsaBex.Core
             if (e.Error == null) {
 
                 // retrieve result
-                string _ret = Security.Cryptographer.Decrypt (e.Result.ToString (), UserModel.Certificate, UserModel.SubCertificate);
+                string _ret = Security.Cryptographer.Decrypt (e.Result, UserModel.Certificate, UserModel.SubCertificate);
 
                 // is response ok?
                 if (!_ret.Equals ("E000"))

@@ -147,7 +147,7 @@ namespace torsaBex.Core
             if (!string.IsNullOrWhiteSpace (_laborPerson.Phone)) {
                 // start phone call
                 try {
-                    Android.Net.Uri _number = Android.Net.Uri.Parse ("tel:" + (string)_laborPerson.Phone);
+                    Android.Net.Uri _number = Android.Net.Uri.Parse ("tel:" + _laborPerson.Phone);
 
                     // ACTION_DIAL only opens the dialer with the number filled in. The user still
                     // has to place the call.

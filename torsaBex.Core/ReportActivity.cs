@@ -129,7 +129,7 @@ namespace torsaBex.Core
 
 			linlaHeaderProgress.Visibility = ViewStates.Gone;
 
-			if ((object)e.Error == null)
+			if (e.Error == null)
 			{
 				GalteVikBaseService.ReportItemList2 comm = e.Result;
 
@@ -157,7 +157,7 @@ namespace torsaBex.Core
 
 			linlaHeaderProgress.Visibility = ViewStates.Gone;
 
-			if ((object)e.Error == null)
+			if (e.Error == null)
 			{
 				GalteVikBaseService.ReportItemList comm = e.Result;
 
@@ -189,7 +189,7 @@ namespace torsaBex.Core
 		void HandleProxyComURCSCompleted(object sender, GalteVikBaseService.ComURCSCompletedEventArgs e)
 		{
 
-			if ((object)e.Error == null)
+			if (e.Error == null)
 			{
 				string[] report = Cryptographer.Decrypt(e.Result, UserModel.Certificate, UserModel.SubCertificate).Split(new Char[] { '|' });
 				if (string.IsNullOrWhiteSpace(report[0]) || report[0].Equals("07E5A994-30D4-4797-B569-88E30D2123D4"))
@@ -282,7 +282,7 @@ namespace torsaBex.Core
 		void proxyComPEMSGSCompleted(object sender, GalteVikBaseService.ComPEMSGSCompletedEventArgs e)
 		{
 
-			if ((object)e.Error == null)
+			if (e.Error == null)
 			{
 				string[] report = Cryptographer.Decrypt(e.Result, UserModel.Certificate, UserModel.SubCertificate).Split(new Char[] { '|' });
 				if (string.IsNullOrWhiteSpace(report[0]) || report[0].Equals("07E5A994-30D4-4797-B569-88E30D2123D4"))

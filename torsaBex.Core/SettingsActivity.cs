@@ -156,7 +156,7 @@ namespace torsaBex.Core {
         {
             if (e.Error == null)
             {
-                String[] responseArray = Security.Cryptographer.Decrypt(e.Result.ToString(), UserModel.Certificate, UserModel.SubCertificate).Split('|');
+                String[] responseArray = Security.Cryptographer.Decrypt(e.Result, UserModel.Certificate, UserModel.SubCertificate).Split('|');
 
                 // Only "E000" in the first field counts as success here; anything else shows the
                 // second field as the error.

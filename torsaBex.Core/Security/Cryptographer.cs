@@ -19,8 +19,7 @@ namespace Security
 
             if (input != null)
             {
-                string plainText = input;
-                byte[] plainBytes = Encoding.UTF8.GetBytes(plainText);
+                byte[] plainBytes = Encoding.UTF8.GetBytes(input);
                 byte[] saltBytes = Encoding.UTF8.GetBytes(salt);
 
                 AesManaged symmetricKey = new AesManaged();
@@ -84,9 +83,7 @@ namespace Security
             var bytes = new UnicodeEncoding().GetBytes(Input);
             var sha256 = new SHA256Managed();
             var hash = sha256.ComputeHash(bytes);
-            string hashString = null;
-            hashString = Convert.ToBase64String(hash);
-            return hashString;
+            return Convert.ToBase64String(hash);
         }
     }
 }
