@@ -66,7 +66,7 @@ namespace torsaBex.Core
 
 			// The keyboard is hidden first so it does not cover the progress bar and the results.
 			InputMethodManager imm = (InputMethodManager)GetSystemService (Context.InputMethodService);
-			imm.HideSoftInputFromWindow(editSearch.WindowToken, 0);
+			imm.HideSoftInputFromWindow(editSearch.WindowToken, HideSoftInputFlags.None);
 
 			Window.SetSoftInputMode (SoftInput.StateHidden);
 

@@ -37,7 +37,7 @@ namespace torsaBex.Core
 		void OnSearchClicked ()
 		{
 			InputMethodManager imm = (InputMethodManager)GetSystemService (Context.InputMethodService);
-			imm.HideSoftInputFromWindow (editSearch.WindowToken, 0);
+			imm.HideSoftInputFromWindow (editSearch.WindowToken, HideSoftInputFlags.None);
 
 			linlaHeaderProgress.Visibility = ViewStates.Visible;
 			listView.Adapter = null;

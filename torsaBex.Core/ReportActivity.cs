@@ -255,7 +255,7 @@ namespace torsaBex.Core
 		private void HideKeyboard(EditText userInput)
 		{
 			InputMethodManager imm = (InputMethodManager)GetSystemService(Context.InputMethodService);
-			imm.HideSoftInputFromWindow(userInput.WindowToken, 0);
+			imm.HideSoftInputFromWindow(userInput.WindowToken, HideSoftInputFlags.None);
 		}
 
 		private void CreateMsg(string msg)
